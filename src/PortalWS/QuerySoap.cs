@@ -840,4 +840,368 @@ namespace PortalWS {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         RevizuireRecurs = 24,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorld", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.HelloWorldRequestBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class HelloWorldRequestBody {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorldResponse", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.HelloWorldResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class HelloWorldResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string HelloWorldResult;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CautareDosareRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CautareDosare", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.CautareDosareRequestBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class CautareDosareRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string numarDosar;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string obiectDosar;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string numeParte;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public System.Nullable<PortalWS.Institutie> institutie;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.Nullable<System.DateTime> dataStart;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public System.Nullable<System.DateTime> dataStop;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CautareDosareResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CautareDosareResponse", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.CautareDosareResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class CautareDosareResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PortalWS.Dosar[] CautareDosareResult;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CautareDosare2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CautareDosare2", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.CautareDosare2RequestBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class CautareDosare2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string numarDosar;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string obiectDosar;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string numeParte;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public System.Nullable<PortalWS.Institutie> institutie;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.Nullable<System.DateTime> dataStart;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public System.Nullable<System.DateTime> dataStop;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public System.Nullable<System.DateTime> dataUltimaModificareStart;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=7)]
+        public System.Nullable<System.DateTime> dataUltimaModificareStop;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CautareDosare2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CautareDosare2Response", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.CautareDosare2ResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class CautareDosare2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PortalWS.Dosar[] CautareDosare2Result;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CautareSedinteRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CautareSedinte", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.CautareSedinteRequestBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class CautareSedinteRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=0)]
+        public System.DateTime dataSedinta;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public PortalWS.Institutie institutie;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class CautareSedinteResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="CautareSedinteResponse", Namespace="portalquery.just.ro", Order=0)]
+        public PortalWS.CautareSedinteResponseBody Body;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="portalquery.just.ro")]
+    public partial class CautareSedinteResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PortalWS.Sedinta[] CautareSedinteResult;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Dosar", Namespace="portalquery.just.ro")]
+    public partial class Dosar {
+        
+        private PortalWS.DosarParte[] partiField;
+        
+        private string numarField;
+        
+        private System.DateTime dataField;
+        
+        private PortalWS.Institutie institutieField;
+        
+        private System.Nullable<PortalWS.StadiuProcesual> stadiuProcesualField;
+        
+        private string obiectField;
+        
+        private System.DateTime dataModificareField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public PortalWS.DosarParte[] parti {
+            get {
+                return this.partiField;
+            }
+            set {
+                this.partiField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string numar {
+            get {
+                return this.numarField;
+            }
+            set {
+                this.numarField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public System.DateTime data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public PortalWS.Institutie institutie {
+            get {
+                return this.institutieField;
+            }
+            set {
+                this.institutieField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.Nullable<PortalWS.StadiuProcesual> stadiuProcesual {
+            get {
+                return this.stadiuProcesualField;
+            }
+            set {
+                this.stadiuProcesualField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string obiect {
+            get {
+                return this.obiectField;
+            }
+            set {
+                this.obiectField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public System.DateTime dataModificare {
+            get {
+                return this.dataModificareField;
+            }
+            set {
+                this.dataModificareField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DosarParte", Namespace="portalquery.just.ro")]
+    public partial class DosarParte {
+        
+        private string numeField;
+        
+        private string calitateParteField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string nume {
+            get {
+                return this.numeField;
+            }
+            set {
+                this.numeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string calitateParte {
+            get {
+                return this.calitateParteField;
+            }
+            set {
+                this.calitateParteField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Sedinta", Namespace="portalquery.just.ro")]
+    public partial class Sedinta {
+        
+        private string completField;
+        
+        private System.DateTime dataField;
+        
+        private string oraField;
+        
+        private PortalWS.SedintaDosar[] dosareField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string complet {
+            get {
+                return this.completField;
+            }
+            set {
+                this.completField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public System.DateTime data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string ora {
+            get {
+                return this.oraField;
+            }
+            set {
+                this.oraField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public PortalWS.SedintaDosar[] dosare {
+            get {
+                return this.dosareField;
+            }
+            set {
+                this.dosareField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("dotnet-svcutil", "0.4.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SedintaDosar", Namespace="portalquery.just.ro")]
+    public partial class SedintaDosar {
+        
+        private string numarField;
+        
+        private string oraField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string numar {
+            get {
+                return this.numarField;
+            }
+            set {
+                this.numarField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string ora {
+            get {
+                return this.oraField;
+            }
+            set {
+                this.oraField = value;
+            }
+        }
+    }
 }
