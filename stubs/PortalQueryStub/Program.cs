@@ -1,6 +1,6 @@
 // A stand-in for the courts portal's query service (query.asmx), which can't be reached from here.
 // It serves HelloWorld, CautareDosare, CautareDosare2 and CautareSedinte on 127.0.0.1 from a data file,
-// filtering the file's <Dosar> and <Sedinta> elements as ../shared/portal-wire.md says.
+// filtering the file's <Dosar> and <Sedinta> elements by the request's criteria.
 // Start: dotnet run --project stubs/PortalQueryStub -- PORT [DATAFILE]
 using System.Net;
 using System.Text;

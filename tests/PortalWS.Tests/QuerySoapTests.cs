@@ -4,7 +4,7 @@ using System.ServiceModel;
 using PortalWS;
 using Xunit;
 
-// Each job through QuerySoap, as a user calls it, against the stand-in started on a free loopback port.
+// Each operation of QuerySoap, called as a user calls it, against the stand-in started on a free loopback port.
 public class QuerySoapTests
 {
     static readonly QuerySoap Soap = Connect();
